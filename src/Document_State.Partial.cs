@@ -1,0 +1,4 @@
+namespace Intersoft.RALVATRO.DataAccessLayer.Model {
+	public partial class Document_State {
+	}
+}
