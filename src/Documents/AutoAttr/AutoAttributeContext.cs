@@ -1,4 +1,5 @@
 using System;
+using Doc = Intersoft.RALVATRO.DataAccessLayer.Model.Document;
 
 namespace Intersoft.RALVATRO.DataAccessLayer.Model.Documents.AutoAttr
 {
