@@ -5,12 +5,15 @@ using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using Intersoft.RALVATRO.DataAccessLayer.Model;
+using Intersoft.RALVATRO.DataAccessLayer.Model.Context;
+using Intersoft.RALVATRO.DataAccessLayer.Model.Query.Sql;
 
 namespace Intersoft.RALVATRO.Example
 {
     /// <summary>
     /// Creates the database named by the ralvatroEntities connection string in App.config, stores a
-    /// document type with two attributes and two documents, and prints the documents back.
+    /// document type with two attributes and two documents, prints the documents back, then their
+    /// count and the sum of their amounts.
     /// </summary>
     public static class Program
     {
@@ -29,10 +32,11 @@ namespace Intersoft.RALVATRO.Example
             }
 
             var now = DateTime.Now;
+            var invoiceId = Guid.NewGuid();
             using (var context = new ralvatroEntities())
             {
                 var worker = new Worker { Id = Guid.NewGuid(), Name = "Anna Petrova", User_Name = "anna" };
-                var invoice = new Document_Def { Id = Guid.NewGuid(), Name = "Invoice", Created = now };
+                var invoice = new Document_Def { Id = invoiceId, Name = "Invoice", Created = now };
                 var amount = new Attribute_Def { Id = Guid.NewGuid(), Name = "Amount" };
                 var customer = new Attribute_Def { Id = Guid.NewGuid(), Name = "Customer" };
                 invoice.Attribute_Defs.Add(amount);
@@ -59,6 +63,12 @@ namespace Intersoft.RALVATRO.Example
                     foreach (var value in document.Text_Attributes)
                         Console.WriteLine($"  {value.Attribute_Defs.Name} = {value.Value}");
                 }
+            }
+
+            using (var context = new DataContext())
+            {
+                var executor = new SqlQueryExecutor(new SqlQuery(context, invoiceId));
+                Console.WriteLine($"Invoices: {executor.Count()}, total Amount: {executor.Sum<int>("Amount")}");
             }
         }
     }
