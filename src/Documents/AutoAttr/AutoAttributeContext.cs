@@ -1,5 +1,4 @@
 using System;
-using Doc = Intersoft.RALVATRO.DataAccessLayer.Model.Document;
 
 namespace Intersoft.RALVATRO.DataAccessLayer.Model.Documents.AutoAttr
 {
@@ -9,7 +8,7 @@ namespace Intersoft.RALVATRO.DataAccessLayer.Model.Documents.AutoAttr
     /// </summary>
     public class AutoAttributeContext
     {
-        public Doc CurrentDoc { get; set; }
+        public Document CurrentDoc { get; set; }
         /// <summary>
         /// A Guid defaults to Guid.Empty when never set, so an unset context does not fail here but
         /// carries the empty id.
